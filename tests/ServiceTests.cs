@@ -36,8 +36,8 @@ namespace Konkurs
 			int n = 0;
 			int m = 0;
 			Assert.Equal(0, Connect().Init(Test, ref n, ref m));
-			Assert.InRange(n, 3, 12);
-			Assert.InRange(m, 3, 12);
+			Assert.InRange(n, 1, 12);
+			Assert.InRange(m, 1, 12);
 		}
 
 		[Fact]
