@@ -45,13 +45,13 @@ namespace Konkurs
 		}
 		
 		[SpecialName]
-		protected void raise_InitCompleted(object value0, InitCompletedEventArgs value1)
+		protected void raise_InitCompleted(object sender, InitCompletedEventArgs e)
 		{
 			InitCompletedEventHandler handler = null;
 			handler = this.initCompletedHandler;
 			if (handler != null)
 			{
-				handler.Invoke(value0, value1);
+				handler.Invoke(sender, e);
 			}
 		}
 		
@@ -70,13 +70,13 @@ namespace Konkurs
 		}
 		
 		[SpecialName]
-		protected void raise_QueryCompleted(object value0, QueryCompletedEventArgs value1)
+		protected void raise_QueryCompleted(object sender, QueryCompletedEventArgs e)
 		{
 			QueryCompletedEventHandler handler = null;
 			handler = this.queryCompletedHandler;
 			if (handler != null)
 			{
-				handler.Invoke(value0, value1);
+				handler.Invoke(sender, e);
 			}
 		}
 
@@ -100,44 +100,44 @@ namespace Konkurs
 		[SoapDocumentMethod("http://konkurs.elmevia.com/Init", RequestNamespace="http://konkurs.elmevia.com", ResponseNamespace="http://konkurs.elmevia.com", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
 		public int Init(int test, ref int n, ref int m) 
 		{
-			object[] a = null;
+			object[] results = null;
 			object[] parameters = null;
-			a = null;
+			results = null;
 			parameters = new object[1];
 			parameters[0] = test;
-			a = this.Invoke("Init", parameters);
-			n = ((int)(a[1]));
-			m = ((int)(a[2]));
-			return ((int)(a[0]));
+			results = this.Invoke("Init", parameters);
+			n = ((int)(results[1]));
+			m = ((int)(results[2]));
+			return ((int)(results[0]));
 		}
 		
 		public global::System.IAsyncResult BeginInit(int test, AsyncCallback callback, object asyncState) 
 		{
-			object[] a = null;
-			a = new object[1];
-			a[0] = test;
-			return this.BeginInvoke("Init", a, callback, asyncState);
+			object[] parameters = null;
+			parameters = new object[1];
+			parameters[0] = test;
+			return this.BeginInvoke("Init", parameters, callback, asyncState);
 		}
 		
 		public int EndInit(global::System.IAsyncResult asyncResult, ref int n, ref int m) 
 		{
-			object[] a = null;
-			a = this.EndInvoke(asyncResult);
-			n = ((int)(a[1]));
-			m = ((int)(a[2]));
-			return ((int)(a[0]));
+			object[] results = null;
+			results = this.EndInvoke(asyncResult);
+			n = ((int)(results[1]));
+			m = ((int)(results[2]));
+			return ((int)(results[0]));
 		}
 		
 		public void InitAsync(int test, object userState) 
 		{
-			object[] a = null;
+			object[] parameters = null;
 			if ((this.InitOperationCompleted == null))
 			{
 				this.InitOperationCompleted = new SendOrPostCallback(this.OnInitOperationCompleted);
 			}
-			a = new object[1];
-			a[0] = test;
-			this.InvokeAsync("Init", a, this.InitOperationCompleted, userState);
+			parameters = new object[1];
+			parameters[0] = test;
+			this.InvokeAsync("Init", parameters, this.InitOperationCompleted, userState);
 		}
 		
 		public void InitAsync(int test) 
@@ -147,52 +147,52 @@ namespace Konkurs
 
 		private void OnInitOperationCompleted(object arg)
 		{
-			InvokeCompletedEventArgs a = null;
-			a = ((InvokeCompletedEventArgs)(arg));
-			this.raise_InitCompleted(this, new InitCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+			InvokeCompletedEventArgs invokeArgs = null;
+			invokeArgs = ((InvokeCompletedEventArgs)(arg));
+			this.raise_InitCompleted(this, new InitCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 		}
 		
 		[SoapDocumentMethod("http://konkurs.elmevia.com/Query", RequestNamespace="http://konkurs.elmevia.com", ResponseNamespace="http://konkurs.elmevia.com", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
 		public int Query(int test, byte[][] A, ref int dist) 
 		{
-			object[] a = null;
+			object[] parameters = null;
 			object[] results = null;
-			a = new object[2];
-			a[0] = test;
-			a[1] = A;
-			results = this.Invoke("Query", a);
+			parameters = new object[2];
+			parameters[0] = test;
+			parameters[1] = A;
+			results = this.Invoke("Query", parameters);
 			dist = ((int)(results[1]));
 			return ((int)(results[0]));
 		}
 		
 		public global::System.IAsyncResult BeginQuery(int test, byte[][] A, AsyncCallback callback, object asyncState) 
 		{
-			object[] a = null;
-			a = new object[2];
-			a[0] = test;
-			a[1] = A;
-			return this.BeginInvoke("Query", a, callback, asyncState);
+			object[] parameters = null;
+			parameters = new object[2];
+			parameters[0] = test;
+			parameters[1] = A;
+			return this.BeginInvoke("Query", parameters, callback, asyncState);
 		}
 		
 		public int EndQuery(global::System.IAsyncResult asyncResult, ref int dist) 
 		{
-			object[] a = null;
-			a = this.EndInvoke(asyncResult);
-			dist = ((int)(a[1]));
-			return ((int)(a[0]));
+			object[] results = null;
+			results = this.EndInvoke(asyncResult);
+			dist = ((int)(results[1]));
+			return ((int)(results[0]));
 		}
 		
 		public void QueryAsync(int test, byte[][] A, object userState) 
 		{
-			object[] a = null;
+			object[] parameters = null;
 			if ((this.QueryOperationCompleted == null))
 			{
 				this.QueryOperationCompleted = new SendOrPostCallback(this.OnQueryOperationCompleted);
 			}
-			a = new object[2];
-			a[0] = test;
-			a[1] = A;
-			this.InvokeAsync("Query", a, this.QueryOperationCompleted, userState);
+			parameters = new object[2];
+			parameters[0] = test;
+			parameters[1] = A;
+			this.InvokeAsync("Query", parameters, this.QueryOperationCompleted, userState);
 		}
 		
 		public void QueryAsync(int test, byte[][] A) 
@@ -202,9 +202,9 @@ namespace Konkurs
 
 		private void OnQueryOperationCompleted(object arg)
 		{
-			InvokeCompletedEventArgs a = null;
-			a = ((InvokeCompletedEventArgs)(arg));
-			this.raise_QueryCompleted(this, new QueryCompletedEventArgs(a.Results, a.Error, a.Cancelled, a.UserState));
+			InvokeCompletedEventArgs invokeArgs = null;
+			invokeArgs = ((InvokeCompletedEventArgs)(arg));
+			this.raise_QueryCompleted(this, new QueryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 		}
 		
 		public new void CancelAsync(object userState) 
