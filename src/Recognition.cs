@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
-using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 namespace Konkurs
 {
@@ -231,7 +230,7 @@ namespace Konkurs
 		
 		private object[] results;
 
-		internal InitCompletedEventArgs(object[] results, global::System.Exception exception, [MarshalAs(UnmanagedType.U1)] bool cancelled, object userState) : 
+		internal InitCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
 				base(exception, cancelled, userState)
 		{
 			this.results = results;
@@ -283,7 +282,7 @@ namespace Konkurs
 		
 		private object[] results;
 
-		internal QueryCompletedEventArgs(object[] results, global::System.Exception exception, [MarshalAs(UnmanagedType.U1)] bool cancelled, object userState) : 
+		internal QueryCompletedEventArgs(object[] results, global::System.Exception exception, bool cancelled, object userState) : 
 				base(exception, cancelled, userState)
 		{
 			this.results = results;
