@@ -101,7 +101,6 @@ namespace Konkurs
 		{
 			object[] results = null;
 			object[] parameters = null;
-			results = null;
 			parameters = new object[1];
 			parameters[0] = test;
 			results = this.Invoke("Init", parameters);
